@@ -350,4 +350,1024 @@ namespace BelneTia.CreateFiling {
             this.filer = filer;
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="createNewFiling", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class createNewFiling1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string court;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int countyNumber;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string caseType;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string caseSubType;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int filerBarNumber;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string notificationEmail;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string optionalNotificationEmail1;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string optionalNotificationEmail2;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custMemo;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string dssNumber;
+        
+        public createNewFiling1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="createNewFilingResponse", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class createNewFilingResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public object response;
+        
+        public createNewFilingResponse1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="listValidActionsForCase", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class listValidActionsForCase1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long filingId;
+        
+        public listValidActionsForCase1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="listValidActionsForCaseResponse", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class listValidActionsForCaseResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("caseAction", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public queryResponse[] caseAction;
+        
+        public listValidActionsForCaseResponse() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="checkFilingStatus", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class checkFilingStatus1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long filingId;
+        
+        public checkFilingStatus1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="checkFilingStatusResponse", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class checkFilingStatusResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public filingStatusQueryResponse filingStatus;
+        
+        public checkFilingStatusResponse1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="addOffense", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class addOffense1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long filingId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long offenseId;
+        
+        public addOffense1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="addOffenseResponse", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class addOffenseResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public object response;
+        
+        public addOffenseResponse1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="addDefendantInformationResponse", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class addDefendantInformationResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public object response;
+        
+        public addDefendantInformationResponse1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="addPartySummonsInformation", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class addPartySummonsInformation1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long filingId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string role;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int sequence;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string address1;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string address2;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string city;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string state;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string zipCode;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string summonsMethod;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string serviceMethod;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string serviceAgency;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string serviceInstructions;
+        
+        public addPartySummonsInformation1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="addPartySummonsInformationResponse", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class addPartySummonsInformationResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public object response;
+        
+        public addPartySummonsInformationResponse1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="createNewCriminalCaseResponse", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class createNewCriminalCaseResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public object response;
+        
+        public createNewCriminalCaseResponse1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="listFilers", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class listFilers1 {
+        
+        public listFilers1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="loadExistingCase", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class loadExistingCase1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string caseNumber;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public int filerBarNumber;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime hearingDate;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string notificationEmail;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string optionalNotificationEmail1;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string optionalNotificationEmail2;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string custMemo;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string dssNumber;
+        
+        public loadExistingCase1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="loadExistingCaseResponse", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class loadExistingCaseResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public object response;
+        
+        public loadExistingCaseResponse1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="listJudgmentDebtorsForCase", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class listJudgmentDebtorsForCase1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long filingId;
+        
+        public listJudgmentDebtorsForCase1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="listPartiesForCase", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class listPartiesForCase1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long filingId;
+        
+        public listPartiesForCase1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="addDocument", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class addDocument1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long filingId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string documentType;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string pdfFileName;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string filedFor;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string returnDocumentNumber;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string serviceMethod;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal serviceFees;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string serviceInstructions;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime serviceDate;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string judgmentDebtor;
+        
+        public addDocument1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="addDocumentResponse", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class addDocumentResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public object response;
+        
+        public addDocumentResponse1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="listEligibleOffenses", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class listEligibleOffenses1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long filingId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long municipalityId;
+        
+        public listEligibleOffenses1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="listEligibleOffensesResponse", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class listEligibleOffensesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("offense", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public offense[] offense;
+        
+        public listEligibleOffensesResponse() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="addDefendantResponse", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class addDefendantResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public object response;
+        
+        public addDefendantResponse1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="listMunicipalities", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class listMunicipalities1 {
+        
+        public listMunicipalities1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="listMunicipalitiesResponse", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class listMunicipalitiesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("municipality", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public municipality[] municipality;
+        
+        public listMunicipalitiesResponse() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="streamDocument", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class streamDocument1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long filingId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string documentType;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, DataType="base64Binary")]
+        public byte[] pdfFile;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string filedFor;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string returnDocumentNumber;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string serviceMethod;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public decimal serviceFees;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string serviceInstructions;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime serviceDate;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string judgmentDebtor;
+        
+        public streamDocument1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="streamDocumentResponse", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class streamDocumentResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public object response;
+        
+        public streamDocumentResponse1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="submitFiling", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class submitFiling1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long filingId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime appearanceDate;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string commentsForClerk;
+        
+        public submitFiling1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="submitFilingResponse", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class submitFilingResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public object response;
+        
+        public submitFilingResponse1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="addParty", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class addParty1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long filingId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string partyRole;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string partyType;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string firstName;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string lastName;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string middleInitial;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string suffix;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string gender;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=8)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string businessName;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=9)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string SSNFTIN;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=10)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string aka1type;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=11)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string aka1;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=12)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string aka2type;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=13)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string aka2;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=14)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string address1;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=15)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string address2;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=16)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string city;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=17)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string state;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=18)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string zipCode;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=19)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string homePhone;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=20)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public System.Nullable<System.DateTime> dateOfBirth;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=21)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public System.Nullable<System.DateTime> dateOfDeath;
+        
+        public addParty1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="addPartyResponse", WrapperNamespace="http://efile.justice.courts.ne.nicusa.com/", IsWrapped=true)]
+    public class addPartyResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, IsNullable=true)]
+        public object response;
+        
+        public addPartyResponse1() {
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class municipality {
+        
+        private string abbreviationField;
+        
+        private long idField;
+        
+        private bool idFieldSpecified;
+        
+        private string nameField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string abbreviation {
+            get {
+                return this.abbreviationField;
+            }
+            set {
+                this.abbreviationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public long id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool idSpecified {
+            get {
+                return this.idFieldSpecified;
+            }
+            set {
+                this.idFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class queryResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class filingStatusQueryResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class offense {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class addPartyResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class addParty {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class submitFilingResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class submitFiling {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class streamDocumentResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class streamDocument {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class listMunicipalities {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class addDefendantResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class addDefendant {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class listEligibleOffenses {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class addDocumentResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class addDocument {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class listPartiesForCase {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class listJudgmentDebtorsForCase {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class loadExistingCaseResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class loadExistingCase {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class listFilers {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class createNewCriminalCaseResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class createNewCriminalCase {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class addPartySummonsInformationResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class addPartySummonsInformation {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class addDefendantInformationResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class addDefendantInformation {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class addOffenseResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class addOffense {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class checkFilingStatusResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class checkFilingStatus {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class listValidActionsForCase {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class createCriminalResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class createNewFilingResponse {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://efile.justice.courts.ne.nicusa.com/")]
+    public partial class createNewFiling {
+    }
 }

@@ -1,6 +1,8 @@
 #pragma warning disable 1591
 
 namespace BelneTia.ValvitecWebReference {
+    using BelneTia.CreateFiling;
+    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3056.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
