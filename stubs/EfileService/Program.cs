@@ -76,15 +76,19 @@ namespace EfileService
             }
 
             XmlElement operation = request.SelectSingleNode("/soap:Envelope/soap:Body", ns)?.ChildNodes.OfType<XmlElement>().FirstOrDefault();
-            if (operation != null && operation.NamespaceURI == EFILE_NAMESPACE && operation.LocalName == "listFilers")
+            string name = operation == null ? "none" : operation.LocalName;
+            if (operation != null && operation.NamespaceURI == EFILE_NAMESPACE)
             {
-                return ListFilers();
+                if (name == "listFilers")
+                {
+                    return ListFilers();
+                }
+                if (name == "loadExistingCase")
+                {
+                    return LoadExistingCase(operation);
+                }
             }
-            if (operation != null && operation.NamespaceURI == EFILE_NAMESPACE && operation.LocalName == "loadExistingCase")
-            {
-                return LoadExistingCase(operation);
-            }
-            throw new Exception("Unknown operation: " + (operation == null ? "none" : operation.LocalName));
+            throw new Exception("Unknown operation: " + name);
         }
 
         static string ListFilers()
