@@ -39,8 +39,12 @@ namespace BelneTia.Tests
     public class Run
     {
         public string Console;
-        public string[] Lines;
         public XmlDocument Output;
+
+        public string[] Lines
+        {
+            get { return Console.Split(new[] { Environment.NewLine }, StringSplitOptions.None); }
+        }
     }
 
     public static class Runs
@@ -81,13 +85,14 @@ namespace BelneTia.Tests
             Assert.True(program.WaitForExit(60000), "the program did not end");
             Assert.Equal(0, program.ExitCode);
 
-            Run run = new Run { Console = console, Lines = console.Split(new[] { Environment.NewLine }, StringSplitOptions.None) };
+            Run run = new Run { Console = console };
             string output = Path.Combine(folder, "out.xml");
             if (File.Exists(output))
             {
                 run.Output = new XmlDocument();
                 run.Output.Load(output);
             }
+            Directory.Delete(folder, true);
             return run;
         }
     }
