@@ -85,6 +85,7 @@ namespace BelneTia
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+                Environment.ExitCode = 1;
             }
 
         }

@@ -50,21 +50,21 @@ namespace BelneTia.Tests
         }
 
         [Fact]
-        public void UnknownCasePrintsTheServiceFault()
+        public void UnknownCasePrintsTheServiceFaultAndExitsWithOne()
         {
-            Run run = Runs.Program(LoadExistingCase("CI 99-0000"));
+            Run run = Runs.Program(LoadExistingCase("CI 99-0000"), exitCode: 1);
 
             Assert.Equal("Case CI 99-0000 does not exist", run.Lines.Last(line => line.Length > 0));
         }
 
         [Fact]
-        public void RefusedCredentialsPrintTheRefusalAndWriteNoMunicipality()
+        public void RefusedCredentialsPrintTheRefusalAndWriteNoOutput()
         {
-            Run run = Runs.Program(ListMunicipalities, password: "wrong-password");
+            Run run = Runs.Program(ListMunicipalities, password: "wrong-password", exitCode: 1);
 
             Assert.Contains("could not be authenticated", run.Console);
             Assert.DoesNotContain("Response Successful", run.Console);
-            Assert.Empty(run.Output.SelectNodes("/info/parameterList/parameters"));
+            Assert.Null(run.Output);
         }
 
         [Fact]
@@ -100,11 +100,15 @@ namespace BelneTia.Tests
         }
 
         [Fact]
-        public void FilerBarNumberThatIsNotANumberIsReported()
+        public void FilerBarNumberThatIsNotANumberIsReportedAndNotSent()
         {
-            Run run = Runs.Program(LoadExistingCase("CI 19-1234", filerBarNumber: "12a"));
+            long before = NewFilingId(Runs.Program(LoadExistingCase("CI 19-1234")));
+            Run run = Runs.Program(LoadExistingCase("CI 19-1234", filerBarNumber: "12a"), exitCode: 1);
+            long after = NewFilingId(Runs.Program(LoadExistingCase("CI 19-1234")));
 
             Assert.Contains("***GetExistingCaseParameterListFromXML Exception***", run.Console);
+            // the service opened no filing on the case for the request that could not be read
+            Assert.Equal(before + 1, after);
         }
     }
 }

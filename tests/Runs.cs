@@ -54,9 +54,9 @@ namespace BelneTia.Tests
         /// <summary>
         /// Runs the program in a new folder as a user does, `mono BelneTia.exe input=in.xml output=out.xml`
         /// with stdin closed, reading BelneTia.exe.config (src/App.config); with a password, from a copy
-        /// whose config sends that password instead.
+        /// whose config sends that password instead. The program must end with the given exit code.
         /// </summary>
-        public static Run Program(string inputXml, string password = null, string input = "input=in.xml")
+        public static Run Program(string inputXml, string password = null, string input = "input=in.xml", int exitCode = 0)
         {
             string folder = Path.Combine(Path.GetTempPath(), "belnetia-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
@@ -83,7 +83,7 @@ namespace BelneTia.Tests
             program.StandardInput.Close();
             string console = program.StandardOutput.ReadToEnd();
             Assert.True(program.WaitForExit(60000), "the program did not end");
-            Assert.Equal(0, program.ExitCode);
+            Assert.Equal(exitCode, program.ExitCode);
 
             Run run = new Run { Console = console };
             string output = Path.Combine(folder, "out.xml");

@@ -32,6 +32,7 @@ namespace BelneTia.Models
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                throw;
             }
         }
 
@@ -68,6 +69,7 @@ namespace BelneTia.Models
             catch (Exception e)
             {
                 Console.WriteLine(e.Message);
+                throw;
             }
             return municipalities;
         }        

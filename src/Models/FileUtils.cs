@@ -114,6 +114,7 @@ namespace BelneTia.Models
             {
                 Console.WriteLine("***GetExistingCaseParameterListFromXML Exception***");
                 Console.WriteLine(e.Message);
+                throw;
             }
 
             Console.WriteLine(requestObj.CaseNumber);
