@@ -20,6 +20,11 @@ namespace BelneTia.Models
         {            
             try
             {                
+                if (client.State == CommunicationState.Faulted)
+                {
+                    client.Abort();
+                    client = new CreateMTOMFilingInterfaceClient();
+                }
                 using (OperationContextScope scope = new OperationContextScope(client.InnerChannel))
                 {
                     OperationContext.Current.OutgoingMessageHeaders.Add(
@@ -45,6 +50,11 @@ namespace BelneTia.Models
 
             try
             {          
+                if (client.State == CommunicationState.Faulted)
+                {
+                    client.Abort();
+                    client = new CreateMTOMFilingInterfaceClient();
+                }
                 using (OperationContextScope scope = new OperationContextScope(client.InnerChannel))
                 {
                     OperationContext.Current.OutgoingMessageHeaders.Add(
