@@ -13,6 +13,19 @@ namespace BelneTia.Models
         private static CreateMTOMFilingInterfaceClient client = new CreateMTOMFilingInterfaceClient();
 
         /// <summary>
+        /// Method Name - RecreateClientIfFaulted
+        /// A communication error faults the shared client's channel; a new client takes its place
+        /// </summary>
+        private static void RecreateClientIfFaulted()
+        {
+            if (client.State == CommunicationState.Faulted)
+            {
+                client.Abort();
+                client = new CreateMTOMFilingInterfaceClient();
+            }
+        }
+
+        /// <summary>
         /// Method Name - LoadExistingCase
         /// </summary>
 
@@ -20,11 +33,7 @@ namespace BelneTia.Models
         {            
             try
             {                
-                if (client.State == CommunicationState.Faulted)
-                {
-                    client.Abort();
-                    client = new CreateMTOMFilingInterfaceClient();
-                }
+                RecreateClientIfFaulted();
                 using (OperationContextScope scope = new OperationContextScope(client.InnerChannel))
                 {
                     OperationContext.Current.OutgoingMessageHeaders.Add(
@@ -50,11 +59,7 @@ namespace BelneTia.Models
 
             try
             {          
-                if (client.State == CommunicationState.Faulted)
-                {
-                    client.Abort();
-                    client = new CreateMTOMFilingInterfaceClient();
-                }
+                RecreateClientIfFaulted();
                 using (OperationContextScope scope = new OperationContextScope(client.InnerChannel))
                 {
                     OperationContext.Current.OutgoingMessageHeaders.Add(
